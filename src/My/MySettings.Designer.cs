@@ -1,19 +1,16 @@
 namespace WindowsApplication1.My {
     using Microsoft.VisualBasic.ApplicationServices;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Configuration;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
-    using System.Threading;
 
     [EditorBrowsable(EditorBrowsableState.Advanced), GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "8.0.0.0")]
     internal sealed class MySettings : ApplicationSettingsBase
     {
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         private static MySettings defaultInstance = ((MySettings) SettingsBase.Synchronized(new MySettings()));
 
         [DebuggerNonUserCode()]
@@ -36,20 +33,13 @@ namespace WindowsApplication1.My {
             {
                 if (!addedHandler)
                 {
-                    object addedHandlerLockObject = MySettings.addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
-                    Monitor.Enter(addedHandlerLockObject);
-                    try
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        Monitor.Exit(addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
